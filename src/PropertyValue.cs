@@ -36,7 +36,7 @@ namespace SoapstoneLib.Proto.Internal {
     public static pbr::MessageDescriptor Descriptor {
       // This is an index into the file's message list. It must stay in step with this message's
       // position in the schema.
-      get { return global::SoapstoneLib.Proto.Internal.InternalReflection.Descriptor.MessageTypes[16]; }
+      get { return global::SoapstoneLib.Proto.Internal.InternalReflection.Descriptor.MessageTypes[10]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
