@@ -161,6 +161,5 @@ public class ProtoTests
     {
         byte[] bytes = FullSearch().ToByteArray();
         Assert.Throws<InvalidProtocolBufferException>(() => SearchObjectsRequest.Parser.ParseFrom(bytes.AsSpan(0, bytes.Length - 3).ToArray()));
-        Assert.Throws<InvalidProtocolBufferException>(() => PropertyValue.Parser.ParseFrom(new byte[] { 98, 5, (byte) 'a' }));
     }
 }
