@@ -4,11 +4,6 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 #region Designer generated code
 
-using System;
-using System.CodeDom.Compiler;
-using System.Diagnostics;
-using System.Diagnostics.CodeAnalysis;
-
 namespace SoapstoneLib.Proto.Internal {
 
   /// <summary>
